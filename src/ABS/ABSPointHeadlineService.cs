@@ -1,0 +1,8 @@
+using System.Xml.Serialization;
+using Mars.Shared;
+using ObvifenMMSEntities;
+using System.Runtime.Serialization.Json;
+
+namespace ABS
+{
+}

@@ -1,0 +1,7 @@
+using System.Runtime.Serialization.Json;
+using ObvifenMMSEntities;
+using Mars.Shared;
+
+namespace ABS
+{
+}
