@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 using Mars.Shared;
-using ObvifenMMSEntities;
+using Obvifen.MMS.Entities;
 using System.Runtime.Serialization.Json;
 
 namespace ABS

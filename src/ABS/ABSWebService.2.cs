@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using ObvifenMMSEntities;
+using Obvifen.MMS.Entities;
 
 namespace ABS
 {

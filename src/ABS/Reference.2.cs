@@ -29,7 +29,7 @@ namespace ABS {
             return base.Channel.getPointBalance(request);
         }
         
-        public ABS_CardBalance.PointBalanceResponse getPointBalance(ABS_CardBalance.PointBalanceRequest getPointBalanceRequest1) {
+        public PointBalanceResponse getPointBalance(PointBalanceRequest getPointBalanceRequest1) {
             getPointBalanceRequest inValue = new getPointBalanceRequest();
             inValue.getPointBalanceRequest1 = getPointBalanceRequest1;
             getPointBalanceResponse retVal = ((IABSWebService)(this)).getPointBalance(inValue);
@@ -41,7 +41,7 @@ namespace ABS {
             return base.Channel.getAccountBalances(request);
         }
         
-        public ABS_CardBalanceSecondaryExamples.AccountBalancesResponse getAccountBalances(ABS_CardBalanceSecondaryExamples.AccountBalancesRequest getAccountBalancesRequest1) {
+        public AccountBalancesResponse getAccountBalances(AccountBalancesRequest getAccountBalancesRequest1) {
             getAccountBalancesRequest inValue = new getAccountBalancesRequest();
             inValue.getAccountBalancesRequest1 = getAccountBalancesRequest1;
             getAccountBalancesResponse retVal = ((IABSWebService)(this)).getAccountBalances(inValue);
@@ -53,7 +53,7 @@ namespace ABS {
             return base.Channel.getDocumentPointBalance(request);
         }
         
-        public ABS_SecondaryTransactionExamples.DocumentPointBalanceResponse getDocumentPointBalance(ABS_SecondaryTransactionExamples.DocumentPointBalanceRequest getDocumentPointBalanceRequest1) {
+        public DocumentPointBalanceResponse getDocumentPointBalance(DocumentPointBalanceRequest getDocumentPointBalanceRequest1) {
             getDocumentPointBalanceRequest inValue = new getDocumentPointBalanceRequest();
             inValue.getDocumentPointBalanceRequest1 = getDocumentPointBalanceRequest1;
             getDocumentPointBalanceResponse retVal = ((IABSWebService)(this)).getDocumentPointBalance(inValue);
@@ -65,7 +65,7 @@ namespace ABS {
             return base.Channel.doRedeemPoints(request);
         }
         
-        public ABS_SecondaryTransactionExamples.RedeemPointsResponse doRedeemPoints(ABS_SecondaryTransactionExamples.RedeemPointsRequest doRedeemPointsRequest1) {
+        public RedeemPointsResponse doRedeemPoints(RedeemPointsRequest doRedeemPointsRequest1) {
             doRedeemPointsRequest inValue = new doRedeemPointsRequest();
             inValue.doRedeemPointsRequest1 = doRedeemPointsRequest1;
             doRedeemPointsResponse retVal = ((IABSWebService)(this)).doRedeemPoints(inValue);
@@ -77,7 +77,7 @@ namespace ABS {
             return base.Channel.doHoldPoints(request);
         }
         
-        public ABS_SecondaryTransactionExamples.HoldPointsResponse doHoldPoints(ABS_SecondaryTransactionExamples.HoldPointsRequest doHoldPointsRequest1) {
+        public HoldPointsResponse doHoldPoints(HoldPointsRequest doHoldPointsRequest1) {
             doHoldPointsRequest inValue = new doHoldPointsRequest();
             inValue.doHoldPointsRequest1 = doHoldPointsRequest1;
             doHoldPointsResponse retVal = ((IABSWebService)(this)).doHoldPoints(inValue);
@@ -89,7 +89,7 @@ namespace ABS {
             return base.Channel.doRemoveHoldPoints(request);
         }
         
-        public ABS_SecondaryTransactionExamples.RemoveHoldPointsResponse doRemoveHoldPoints(ABS_SecondaryTransactionExamples.RemoveHoldPointsRequest doRemoveHoldPointsRequest1) {
+        public RemoveHoldPointsResponse doRemoveHoldPoints(RemoveHoldPointsRequest doRemoveHoldPointsRequest1) {
             doRemoveHoldPointsRequest inValue = new doRemoveHoldPointsRequest();
             inValue.doRemoveHoldPointsRequest1 = doRemoveHoldPointsRequest1;
             doRemoveHoldPointsResponse retVal = ((IABSWebService)(this)).doRemoveHoldPoints(inValue);
@@ -101,7 +101,7 @@ namespace ABS {
             return base.Channel.doDocumentRedeemPoints(request);
         }
         
-        public ABS_SecondaryTransactionExamples.DocumentRedeemPointsResponse doDocumentRedeemPoints(ABS_SecondaryTransactionExamples.DocumentRedeemPointsRequest doDocumentRedeemPointsRequest1) {
+        public DocumentRedeemPointsResponse doDocumentRedeemPoints(DocumentRedeemPointsRequest doDocumentRedeemPointsRequest1) {
             doDocumentRedeemPointsRequest inValue = new doDocumentRedeemPointsRequest();
             inValue.doDocumentRedeemPointsRequest1 = doDocumentRedeemPointsRequest1;
             doDocumentRedeemPointsResponse retVal = ((IABSWebService)(this)).doDocumentRedeemPoints(inValue);
@@ -113,7 +113,7 @@ namespace ABS {
             return base.Channel.doReturnPoints(request);
         }
         
-        public ABS_SecondaryTransactionExamples.ReturnPointsResponse doReturnPoints(ABS_SecondaryTransactionExamples.ReturnPointsRequest doReturnPointsRequest1) {
+        public ReturnPointsResponse doReturnPoints(ReturnPointsRequest doReturnPointsRequest1) {
             doReturnPointsRequest inValue = new doReturnPointsRequest();
             inValue.doReturnPointsRequest1 = doReturnPointsRequest1;
             doReturnPointsResponse retVal = ((IABSWebService)(this)).doReturnPoints(inValue);
@@ -125,7 +125,7 @@ namespace ABS {
             return base.Channel.doDocumentReturnPoints(request);
         }
         
-        public ABS_SecondaryTransactionExamples.DocumentReturnPointsResponse doDocumentReturnPoints(ABS_SecondaryTransactionExamples.DocumentReturnPointsRequest doDocumentReturnPointsRequest1) {
+        public DocumentReturnPointsResponse doDocumentReturnPoints(DocumentReturnPointsRequest doDocumentReturnPointsRequest1) {
             doDocumentReturnPointsRequest inValue = new doDocumentReturnPointsRequest();
             inValue.doDocumentReturnPointsRequest1 = doDocumentReturnPointsRequest1;
             doDocumentReturnPointsResponse retVal = ((IABSWebService)(this)).doDocumentReturnPoints(inValue);
@@ -137,7 +137,7 @@ namespace ABS {
             return base.Channel.doSubmitMerchantOrder(request);
         }
         
-        public ABS_SecondaryTransactionExamples.SubmitMerchantOrderResponse doSubmitMerchantOrder(ABS_SecondaryTransactionExamples.SubmitMerchantOrderRequest doSubmitMerchantOrderRequest1) {
+        public SubmitMerchantOrderResponse doSubmitMerchantOrder(SubmitMerchantOrderRequest doSubmitMerchantOrderRequest1) {
             doSubmitMerchantOrderRequest inValue = new doSubmitMerchantOrderRequest();
             inValue.doSubmitMerchantOrderRequest1 = doSubmitMerchantOrderRequest1;
             doSubmitMerchantOrderResponse retVal = ((IABSWebService)(this)).doSubmitMerchantOrder(inValue);
@@ -149,7 +149,7 @@ namespace ABS {
             return base.Channel.doReturnMerchantOrder(request);
         }
         
-        public ABS_SecondaryTransactionExamples.ReturnMerchantOrderResponse doReturnMerchantOrder(ABS_SecondaryTransactionExamples.ReturnMerchantOrderRequest doReturnMerchantOrderRequest1) {
+        public ReturnMerchantOrderResponse doReturnMerchantOrder(ReturnMerchantOrderRequest doReturnMerchantOrderRequest1) {
             doReturnMerchantOrderRequest inValue = new doReturnMerchantOrderRequest();
             inValue.doReturnMerchantOrderRequest1 = doReturnMerchantOrderRequest1;
             doReturnMerchantOrderResponse retVal = ((IABSWebService)(this)).doReturnMerchantOrder(inValue);
@@ -161,7 +161,7 @@ namespace ABS {
             return base.Channel.getStatement(request);
         }
         
-        public ABS_CardBalance.StatementResponse getStatement(ABS_CardBalance.StatementRequest getStatementRequest1) {
+        public StatementResponse getStatement(StatementRequest getStatementRequest1) {
             getStatementRequest inValue = new getStatementRequest();
             inValue.getStatementRequest1 = getStatementRequest1;
             getStatementResponse retVal = ((IABSWebService)(this)).getStatement(inValue);
@@ -173,7 +173,7 @@ namespace ABS {
             return base.Channel.getAccountInfo(request);
         }
         
-        public ABS_CardBalance_PrimaryAndSecondary.AccountInfoResponse getAccountInfo(ABS_CardBalance_PrimaryAndSecondary.AccountInfoRequest getAccountInfoRequest1) {
+        public AccountInfoResponse getAccountInfo(AccountInfoRequest getAccountInfoRequest1) {
             getAccountInfoRequest inValue = new getAccountInfoRequest();
             inValue.getAccountInfoRequest1 = getAccountInfoRequest1;
             getAccountInfoResponse retVal = ((IABSWebService)(this)).getAccountInfo(inValue);
@@ -185,7 +185,7 @@ namespace ABS {
             return base.Channel.getDocumentInfo(request);
         }
         
-        public ABS_SecondaryTransactionExamples.DocumentInfoResponse getDocumentInfo(ABS_SecondaryTransactionExamples.DocumentInfoRequest getDocumentInfoRequest1) {
+        public DocumentInfoResponse getDocumentInfo(DocumentInfoRequest getDocumentInfoRequest1) {
             getDocumentInfoRequest inValue = new getDocumentInfoRequest();
             inValue.getDocumentInfoRequest1 = getDocumentInfoRequest1;
             getDocumentInfoResponse retVal = ((IABSWebService)(this)).getDocumentInfo(inValue);
@@ -197,7 +197,7 @@ namespace ABS {
             return base.Channel.getParticipantInfo(request);
         }
         
-        public ABS_SecondaryTransactionExamples.ParticipantInfoResponse getParticipantInfo(ABS_SecondaryTransactionExamples.ParticipantInfoRequest getParticipantInfoRequest1) {
+        public ParticipantInfoResponse getParticipantInfo(ParticipantInfoRequest getParticipantInfoRequest1) {
             getParticipantInfoRequest inValue = new getParticipantInfoRequest();
             inValue.getParticipantInfoRequest1 = getParticipantInfoRequest1;
             getParticipantInfoResponse retVal = ((IABSWebService)(this)).getParticipantInfo(inValue);
@@ -209,7 +209,7 @@ namespace ABS {
             return base.Channel.doChangeParticipant(request);
         }
         
-        public ABS_SecondaryTransactionExamples.ChangeParticipantResponse doChangeParticipant(ABS_SecondaryTransactionExamples.ChangeParticipantRequest doChangeParticipantRequest1) {
+        public ChangeParticipantResponse doChangeParticipant(ChangeParticipantRequest doChangeParticipantRequest1) {
             doChangeParticipantRequest inValue = new doChangeParticipantRequest();
             inValue.doChangeParticipantRequest1 = doChangeParticipantRequest1;
             doChangeParticipantResponse retVal = ((IABSWebService)(this)).doChangeParticipant(inValue);
@@ -221,7 +221,7 @@ namespace ABS {
             return base.Channel.doIssuePoints(request);
         }
         
-        public ABS_SecondaryTransactionExamples.IssuePointsResponse doIssuePoints(ABS_SecondaryTransactionExamples.IssuePointsRequest doIssuePointsRequest1) {
+        public IssuePointsResponse doIssuePoints(IssuePointsRequest doIssuePointsRequest1) {
             doIssuePointsRequest inValue = new doIssuePointsRequest();
             inValue.doIssuePointsRequest1 = doIssuePointsRequest1;
             doIssuePointsResponse retVal = ((IABSWebService)(this)).doIssuePoints(inValue);
@@ -233,7 +233,7 @@ namespace ABS {
             return base.Channel.doReversePoints(request);
         }
         
-        public ABS_SecondaryTransactionExamples.ReversePointsResponse doReversePoints(ABS_SecondaryTransactionExamples.ReversePointsRequest doReversePointsRequest1) {
+        public ReversePointsResponse doReversePoints(ReversePointsRequest doReversePointsRequest1) {
             doReversePointsRequest inValue = new doReversePointsRequest();
             inValue.doReversePointsRequest1 = doReversePointsRequest1;
             doReversePointsResponse retVal = ((IABSWebService)(this)).doReversePoints(inValue);
@@ -245,7 +245,7 @@ namespace ABS {
             return base.Channel.doIssueAccountConfirmation(request);
         }
         
-        public ABS_CardBalance.IssueAccountConfirmationResponse doIssueAccountConfirmation(ABS_CardBalance.IssueAccountConfirmationRequest doIssueAccountConfirmationRequest1) {
+        public IssueAccountConfirmationResponse doIssueAccountConfirmation(IssueAccountConfirmationRequest doIssueAccountConfirmationRequest1) {
             doIssueAccountConfirmationRequest inValue = new doIssueAccountConfirmationRequest();
             inValue.doIssueAccountConfirmationRequest1 = doIssueAccountConfirmationRequest1;
             doIssueAccountConfirmationResponse retVal = ((IABSWebService)(this)).doIssueAccountConfirmation(inValue);
@@ -257,7 +257,7 @@ namespace ABS {
             return base.Channel.doIssueAccounts(request);
         }
         
-        public ABS_SecondaryTransactionExamples.IssueAccountsResponse doIssueAccounts(ABS_SecondaryTransactionExamples.IssueAccountsRequest doIssueAccountsRequest1) {
+        public IssueAccountsResponse doIssueAccounts(IssueAccountsRequest doIssueAccountsRequest1) {
             doIssueAccountsRequest inValue = new doIssueAccountsRequest();
             inValue.doIssueAccountsRequest1 = doIssueAccountsRequest1;
             doIssueAccountsResponse retVal = ((IABSWebService)(this)).doIssueAccounts(inValue);
@@ -269,7 +269,7 @@ namespace ABS {
             return base.Channel.doReverseAccount(request);
         }
         
-        public ABS_SecondaryTransactionExamples.ReverseAccountResponse doReverseAccount(ABS_SecondaryTransactionExamples.ReverseAccountRequest doReverseAccountRequest1) {
+        public ReverseAccountResponse doReverseAccount(ReverseAccountRequest doReverseAccountRequest1) {
             doReverseAccountRequest inValue = new doReverseAccountRequest();
             inValue.doReverseAccountRequest1 = doReverseAccountRequest1;
             doReverseAccountResponse retVal = ((IABSWebService)(this)).doReverseAccount(inValue);
@@ -281,7 +281,7 @@ namespace ABS {
             return base.Channel.getCardBalance(request);
         }
         
-        public ABS_CardBalance.CardBalanceResponse getCardBalance(ABS_CardBalance.CardBalanceRequest getCardBalanceRequest1) {
+        public CardBalanceResponse getCardBalance(CardBalanceRequest getCardBalanceRequest1) {
             getCardBalanceRequest inValue = new getCardBalanceRequest();
             inValue.getCardBalanceRequest1 = getCardBalanceRequest1;
             getCardBalanceResponse retVal = ((IABSWebService)(this)).getCardBalance(inValue);
@@ -291,6 +291,8 @@ namespace ABS {
 }
 
 namespace ABS_CardBalance {
+    using ABS;
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.18020")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -360,6 +362,178 @@ namespace ABS_CardBalance {
             set {
                 this.participantRequestField = value;
             }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.18020")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://abs.webservices.rewards.example/services/ABSWebService")]
+    public class ParticipantRequest {
+        
+        private string partnerIdentifierField;
+        
+        private string clientIdentifierField;
+        
+        private string clientNumberField;
+        
+        private string productNumberField;
+        
+        private string participantNumberField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true, Order=0)]
+        public string partnerIdentifier {
+            get {
+                return this.partnerIdentifierField;
+            }
+            set {
+                this.partnerIdentifierField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true, Order=1)]
+        public string clientIdentifier {
+            get {
+                return this.clientIdentifierField;
+            }
+            set {
+                this.clientIdentifierField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true, Order=2)]
+        public string clientNumber {
+            get {
+                return this.clientNumberField;
+            }
+            set {
+                this.clientNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true, Order=3)]
+        public string productNumber {
+            get {
+                return this.productNumberField;
+            }
+            set {
+                this.productNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true, Order=4)]
+        public string participantNumber {
+            get {
+                return this.participantNumberField;
+            }
+            set {
+                this.participantNumberField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.18020")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://abs.webservices.rewards.example/services/ABSWebService")]
+    public class CardBalanceResponse {
+        
+        private string accountNumberField;
+        
+        private string cardBalanceField;
+        
+        private bool cardBalanceSuccessField;
+        
+        private PointBalanceFailure pointBalanceFailureField;
+        
+        private string publicMessageField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true, Order=0)]
+        public string accountNumber {
+            get {
+                return this.accountNumberField;
+            }
+            set {
+                this.accountNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true, Order=1)]
+        public string cardBalance {
+            get {
+                return this.cardBalanceField;
+            }
+            set {
+                this.cardBalanceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public bool cardBalanceSuccess {
+            get {
+                return this.cardBalanceSuccessField;
+            }
+            set {
+                this.cardBalanceSuccessField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true, Order=3)]
+        public PointBalanceFailure pointBalanceFailure {
+            get {
+                return this.pointBalanceFailureField;
+            }
+            set {
+                this.pointBalanceFailureField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true, Order=4)]
+        public string publicMessage {
+            get {
+                return this.publicMessageField;
+            }
+            set {
+                this.publicMessageField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getCardBalanceRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getCardBalanceRequest", Namespace="https://abs.webservices.rewards.example/services/ABSWebService", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public CardBalanceRequest getCardBalanceRequest1;
+        
+        public getCardBalanceRequest() {
+        }
+        
+        public getCardBalanceRequest(CardBalanceRequest getCardBalanceRequest1) {
+            this.getCardBalanceRequest1 = getCardBalanceRequest1;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getCardBalanceResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getCardBalanceResponse", Namespace="https://abs.webservices.rewards.example/services/ABSWebService", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public CardBalanceResponse getCardBalanceResponse1;
+        
+        public getCardBalanceResponse() {
+        }
+        
+        public getCardBalanceResponse(CardBalanceResponse getCardBalanceResponse1) {
+            this.getCardBalanceResponse1 = getCardBalanceResponse1;
         }
     }
     

@@ -1,5 +1,5 @@
 using System.Runtime.Serialization.Json;
-using ObvifenMMSEntities;
+using Obvifen.MMS.Entities;
 using Mars.Shared;
 
 namespace ABS

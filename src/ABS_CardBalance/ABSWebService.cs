@@ -1,4 +1,5 @@
 namespace ABS_CardBalance {
+    using ABS;
     using System.ServiceModel;
     using System;
     

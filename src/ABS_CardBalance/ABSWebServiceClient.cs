@@ -1,4 +1,5 @@
 namespace ABS_CardBalance {
+    using ABS;
     using System.Xml.Serialization;
     using System.Diagnostics;
     using System.ComponentModel;
@@ -26,7 +27,7 @@ namespace ABS_CardBalance {
             return base.Channel.getPointBalance(request);
         }
         
-        public ABS_CardBalance.PointBalanceResponse getPointBalance(ABS_CardBalance.PointBalanceRequest getPointBalanceRequest1) {
+        public ABS.PointBalanceResponse getPointBalance(ABS.PointBalanceRequest getPointBalanceRequest1) {
             getPointBalanceRequest inValue = new getPointBalanceRequest();
             inValue.getPointBalanceRequest1 = getPointBalanceRequest1;
             getPointBalanceResponse retVal = ((ABSWebService)(this)).getPointBalance(inValue);
@@ -38,7 +39,7 @@ namespace ABS_CardBalance {
             return base.Channel.getPointBalanceAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ABS_CardBalance.getPointBalanceResponse> getPointBalanceAsync(ABS_CardBalance.PointBalanceRequest getPointBalanceRequest1) {
+        public System.Threading.Tasks.Task<ABS.getPointBalanceResponse> getPointBalanceAsync(ABS.PointBalanceRequest getPointBalanceRequest1) {
             getPointBalanceRequest inValue = new getPointBalanceRequest();
             inValue.getPointBalanceRequest1 = getPointBalanceRequest1;
             return ((ABSWebService)(this)).getPointBalanceAsync(inValue);
@@ -49,7 +50,7 @@ namespace ABS_CardBalance {
             return base.Channel.getAccountBalances(request);
         }
         
-        public ABS_CardBalance.AccountBalancesResponse getAccountBalances(ABS_CardBalance.AccountBalancesRequest getAccountBalancesRequest1) {
+        public ABS.AccountBalancesResponse getAccountBalances(ABS.AccountBalancesRequest getAccountBalancesRequest1) {
             getAccountBalancesRequest inValue = new getAccountBalancesRequest();
             inValue.getAccountBalancesRequest1 = getAccountBalancesRequest1;
             getAccountBalancesResponse retVal = ((ABSWebService)(this)).getAccountBalances(inValue);
@@ -61,7 +62,7 @@ namespace ABS_CardBalance {
             return base.Channel.getAccountBalancesAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ABS_CardBalance.getAccountBalancesResponse> getAccountBalancesAsync(ABS_CardBalance.AccountBalancesRequest getAccountBalancesRequest1) {
+        public System.Threading.Tasks.Task<ABS.getAccountBalancesResponse> getAccountBalancesAsync(ABS.AccountBalancesRequest getAccountBalancesRequest1) {
             getAccountBalancesRequest inValue = new getAccountBalancesRequest();
             inValue.getAccountBalancesRequest1 = getAccountBalancesRequest1;
             return ((ABSWebService)(this)).getAccountBalancesAsync(inValue);
@@ -72,7 +73,7 @@ namespace ABS_CardBalance {
             return base.Channel.getDocumentPointBalance(request);
         }
         
-        public ABS_CardBalance.DocumentPointBalanceResponse getDocumentPointBalance(ABS_CardBalance.DocumentPointBalanceRequest getDocumentPointBalanceRequest1) {
+        public ABS.DocumentPointBalanceResponse getDocumentPointBalance(ABS.DocumentPointBalanceRequest getDocumentPointBalanceRequest1) {
             getDocumentPointBalanceRequest inValue = new getDocumentPointBalanceRequest();
             inValue.getDocumentPointBalanceRequest1 = getDocumentPointBalanceRequest1;
             getDocumentPointBalanceResponse retVal = ((ABSWebService)(this)).getDocumentPointBalance(inValue);
@@ -84,7 +85,7 @@ namespace ABS_CardBalance {
             return base.Channel.getDocumentPointBalanceAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ABS_CardBalance.getDocumentPointBalanceResponse> getDocumentPointBalanceAsync(ABS_CardBalance.DocumentPointBalanceRequest getDocumentPointBalanceRequest1) {
+        public System.Threading.Tasks.Task<ABS.getDocumentPointBalanceResponse> getDocumentPointBalanceAsync(ABS.DocumentPointBalanceRequest getDocumentPointBalanceRequest1) {
             getDocumentPointBalanceRequest inValue = new getDocumentPointBalanceRequest();
             inValue.getDocumentPointBalanceRequest1 = getDocumentPointBalanceRequest1;
             return ((ABSWebService)(this)).getDocumentPointBalanceAsync(inValue);
@@ -95,7 +96,7 @@ namespace ABS_CardBalance {
             return base.Channel.doRedeemPoints(request);
         }
         
-        public ABS_CardBalance.RedeemPointsResponse doRedeemPoints(ABS_CardBalance.RedeemPointsRequest doRedeemPointsRequest1) {
+        public ABS.RedeemPointsResponse doRedeemPoints(ABS.RedeemPointsRequest doRedeemPointsRequest1) {
             doRedeemPointsRequest inValue = new doRedeemPointsRequest();
             inValue.doRedeemPointsRequest1 = doRedeemPointsRequest1;
             doRedeemPointsResponse retVal = ((ABSWebService)(this)).doRedeemPoints(inValue);
@@ -107,7 +108,7 @@ namespace ABS_CardBalance {
             return base.Channel.doRedeemPointsAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ABS_CardBalance.doRedeemPointsResponse> doRedeemPointsAsync(ABS_CardBalance.RedeemPointsRequest doRedeemPointsRequest1) {
+        public System.Threading.Tasks.Task<ABS.doRedeemPointsResponse> doRedeemPointsAsync(ABS.RedeemPointsRequest doRedeemPointsRequest1) {
             doRedeemPointsRequest inValue = new doRedeemPointsRequest();
             inValue.doRedeemPointsRequest1 = doRedeemPointsRequest1;
             return ((ABSWebService)(this)).doRedeemPointsAsync(inValue);
@@ -118,7 +119,7 @@ namespace ABS_CardBalance {
             return base.Channel.doHoldPoints(request);
         }
         
-        public ABS_CardBalance.HoldPointsResponse doHoldPoints(ABS_CardBalance.HoldPointsRequest doHoldPointsRequest1) {
+        public ABS.HoldPointsResponse doHoldPoints(ABS.HoldPointsRequest doHoldPointsRequest1) {
             doHoldPointsRequest inValue = new doHoldPointsRequest();
             inValue.doHoldPointsRequest1 = doHoldPointsRequest1;
             doHoldPointsResponse retVal = ((ABSWebService)(this)).doHoldPoints(inValue);
@@ -130,7 +131,7 @@ namespace ABS_CardBalance {
             return base.Channel.doHoldPointsAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ABS_CardBalance.doHoldPointsResponse> doHoldPointsAsync(ABS_CardBalance.HoldPointsRequest doHoldPointsRequest1) {
+        public System.Threading.Tasks.Task<ABS.doHoldPointsResponse> doHoldPointsAsync(ABS.HoldPointsRequest doHoldPointsRequest1) {
             doHoldPointsRequest inValue = new doHoldPointsRequest();
             inValue.doHoldPointsRequest1 = doHoldPointsRequest1;
             return ((ABSWebService)(this)).doHoldPointsAsync(inValue);
@@ -141,7 +142,7 @@ namespace ABS_CardBalance {
             return base.Channel.doRemoveHoldPoints(request);
         }
         
-        public ABS_CardBalance.RemoveHoldPointsResponse doRemoveHoldPoints(ABS_CardBalance.RemoveHoldPointsRequest doRemoveHoldPointsRequest1) {
+        public ABS.RemoveHoldPointsResponse doRemoveHoldPoints(ABS.RemoveHoldPointsRequest doRemoveHoldPointsRequest1) {
             doRemoveHoldPointsRequest inValue = new doRemoveHoldPointsRequest();
             inValue.doRemoveHoldPointsRequest1 = doRemoveHoldPointsRequest1;
             doRemoveHoldPointsResponse retVal = ((ABSWebService)(this)).doRemoveHoldPoints(inValue);
@@ -153,7 +154,7 @@ namespace ABS_CardBalance {
             return base.Channel.doRemoveHoldPointsAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ABS_CardBalance.doRemoveHoldPointsResponse> doRemoveHoldPointsAsync(ABS_CardBalance.RemoveHoldPointsRequest doRemoveHoldPointsRequest1) {
+        public System.Threading.Tasks.Task<ABS.doRemoveHoldPointsResponse> doRemoveHoldPointsAsync(ABS.RemoveHoldPointsRequest doRemoveHoldPointsRequest1) {
             doRemoveHoldPointsRequest inValue = new doRemoveHoldPointsRequest();
             inValue.doRemoveHoldPointsRequest1 = doRemoveHoldPointsRequest1;
             return ((ABSWebService)(this)).doRemoveHoldPointsAsync(inValue);
@@ -164,7 +165,7 @@ namespace ABS_CardBalance {
             return base.Channel.doDocumentRedeemPoints(request);
         }
         
-        public ABS_CardBalance.DocumentRedeemPointsResponse doDocumentRedeemPoints(ABS_CardBalance.DocumentRedeemPointsRequest doDocumentRedeemPointsRequest1) {
+        public ABS.DocumentRedeemPointsResponse doDocumentRedeemPoints(ABS.DocumentRedeemPointsRequest doDocumentRedeemPointsRequest1) {
             doDocumentRedeemPointsRequest inValue = new doDocumentRedeemPointsRequest();
             inValue.doDocumentRedeemPointsRequest1 = doDocumentRedeemPointsRequest1;
             doDocumentRedeemPointsResponse retVal = ((ABSWebService)(this)).doDocumentRedeemPoints(inValue);
@@ -176,7 +177,7 @@ namespace ABS_CardBalance {
             return base.Channel.doDocumentRedeemPointsAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ABS_CardBalance.doDocumentRedeemPointsResponse> doDocumentRedeemPointsAsync(ABS_CardBalance.DocumentRedeemPointsRequest doDocumentRedeemPointsRequest1) {
+        public System.Threading.Tasks.Task<ABS.doDocumentRedeemPointsResponse> doDocumentRedeemPointsAsync(ABS.DocumentRedeemPointsRequest doDocumentRedeemPointsRequest1) {
             doDocumentRedeemPointsRequest inValue = new doDocumentRedeemPointsRequest();
             inValue.doDocumentRedeemPointsRequest1 = doDocumentRedeemPointsRequest1;
             return ((ABSWebService)(this)).doDocumentRedeemPointsAsync(inValue);
@@ -187,7 +188,7 @@ namespace ABS_CardBalance {
             return base.Channel.doReturnPoints(request);
         }
         
-        public ABS_CardBalance.ReturnPointsResponse doReturnPoints(ABS_CardBalance.ReturnPointsRequest doReturnPointsRequest1) {
+        public ABS.ReturnPointsResponse doReturnPoints(ABS.ReturnPointsRequest doReturnPointsRequest1) {
             doReturnPointsRequest inValue = new doReturnPointsRequest();
             inValue.doReturnPointsRequest1 = doReturnPointsRequest1;
             doReturnPointsResponse retVal = ((ABSWebService)(this)).doReturnPoints(inValue);
@@ -199,7 +200,7 @@ namespace ABS_CardBalance {
             return base.Channel.doReturnPointsAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ABS_CardBalance.doReturnPointsResponse> doReturnPointsAsync(ABS_CardBalance.ReturnPointsRequest doReturnPointsRequest1) {
+        public System.Threading.Tasks.Task<ABS.doReturnPointsResponse> doReturnPointsAsync(ABS.ReturnPointsRequest doReturnPointsRequest1) {
             doReturnPointsRequest inValue = new doReturnPointsRequest();
             inValue.doReturnPointsRequest1 = doReturnPointsRequest1;
             return ((ABSWebService)(this)).doReturnPointsAsync(inValue);
@@ -210,7 +211,7 @@ namespace ABS_CardBalance {
             return base.Channel.doDocumentReturnPoints(request);
         }
         
-        public ABS_CardBalance.DocumentReturnPointsResponse doDocumentReturnPoints(ABS_CardBalance.DocumentReturnPointsRequest doDocumentReturnPointsRequest1) {
+        public ABS.DocumentReturnPointsResponse doDocumentReturnPoints(ABS.DocumentReturnPointsRequest doDocumentReturnPointsRequest1) {
             doDocumentReturnPointsRequest inValue = new doDocumentReturnPointsRequest();
             inValue.doDocumentReturnPointsRequest1 = doDocumentReturnPointsRequest1;
             doDocumentReturnPointsResponse retVal = ((ABSWebService)(this)).doDocumentReturnPoints(inValue);
@@ -222,7 +223,7 @@ namespace ABS_CardBalance {
             return base.Channel.doDocumentReturnPointsAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ABS_CardBalance.doDocumentReturnPointsResponse> doDocumentReturnPointsAsync(ABS_CardBalance.DocumentReturnPointsRequest doDocumentReturnPointsRequest1) {
+        public System.Threading.Tasks.Task<ABS.doDocumentReturnPointsResponse> doDocumentReturnPointsAsync(ABS.DocumentReturnPointsRequest doDocumentReturnPointsRequest1) {
             doDocumentReturnPointsRequest inValue = new doDocumentReturnPointsRequest();
             inValue.doDocumentReturnPointsRequest1 = doDocumentReturnPointsRequest1;
             return ((ABSWebService)(this)).doDocumentReturnPointsAsync(inValue);
@@ -233,7 +234,7 @@ namespace ABS_CardBalance {
             return base.Channel.doSubmitMerchantOrder(request);
         }
         
-        public ABS_CardBalance.SubmitMerchantOrderResponse doSubmitMerchantOrder(ABS_CardBalance.SubmitMerchantOrderRequest doSubmitMerchantOrderRequest1) {
+        public ABS.SubmitMerchantOrderResponse doSubmitMerchantOrder(ABS.SubmitMerchantOrderRequest doSubmitMerchantOrderRequest1) {
             doSubmitMerchantOrderRequest inValue = new doSubmitMerchantOrderRequest();
             inValue.doSubmitMerchantOrderRequest1 = doSubmitMerchantOrderRequest1;
             doSubmitMerchantOrderResponse retVal = ((ABSWebService)(this)).doSubmitMerchantOrder(inValue);
@@ -245,7 +246,7 @@ namespace ABS_CardBalance {
             return base.Channel.doSubmitMerchantOrderAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ABS_CardBalance.doSubmitMerchantOrderResponse> doSubmitMerchantOrderAsync(ABS_CardBalance.SubmitMerchantOrderRequest doSubmitMerchantOrderRequest1) {
+        public System.Threading.Tasks.Task<ABS.doSubmitMerchantOrderResponse> doSubmitMerchantOrderAsync(ABS.SubmitMerchantOrderRequest doSubmitMerchantOrderRequest1) {
             doSubmitMerchantOrderRequest inValue = new doSubmitMerchantOrderRequest();
             inValue.doSubmitMerchantOrderRequest1 = doSubmitMerchantOrderRequest1;
             return ((ABSWebService)(this)).doSubmitMerchantOrderAsync(inValue);
@@ -256,7 +257,7 @@ namespace ABS_CardBalance {
             return base.Channel.doReturnMerchantOrder(request);
         }
         
-        public ABS_CardBalance.ReturnMerchantOrderResponse doReturnMerchantOrder(ABS_CardBalance.ReturnMerchantOrderRequest doReturnMerchantOrderRequest1) {
+        public ABS.ReturnMerchantOrderResponse doReturnMerchantOrder(ABS.ReturnMerchantOrderRequest doReturnMerchantOrderRequest1) {
             doReturnMerchantOrderRequest inValue = new doReturnMerchantOrderRequest();
             inValue.doReturnMerchantOrderRequest1 = doReturnMerchantOrderRequest1;
             doReturnMerchantOrderResponse retVal = ((ABSWebService)(this)).doReturnMerchantOrder(inValue);
@@ -268,7 +269,7 @@ namespace ABS_CardBalance {
             return base.Channel.doReturnMerchantOrderAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ABS_CardBalance.doReturnMerchantOrderResponse> doReturnMerchantOrderAsync(ABS_CardBalance.ReturnMerchantOrderRequest doReturnMerchantOrderRequest1) {
+        public System.Threading.Tasks.Task<ABS.doReturnMerchantOrderResponse> doReturnMerchantOrderAsync(ABS.ReturnMerchantOrderRequest doReturnMerchantOrderRequest1) {
             doReturnMerchantOrderRequest inValue = new doReturnMerchantOrderRequest();
             inValue.doReturnMerchantOrderRequest1 = doReturnMerchantOrderRequest1;
             return ((ABSWebService)(this)).doReturnMerchantOrderAsync(inValue);
@@ -279,7 +280,7 @@ namespace ABS_CardBalance {
             return base.Channel.getStatement(request);
         }
         
-        public ABS_CardBalance.StatementResponse getStatement(ABS_CardBalance.StatementRequest getStatementRequest1) {
+        public ABS.StatementResponse getStatement(ABS.StatementRequest getStatementRequest1) {
             getStatementRequest inValue = new getStatementRequest();
             inValue.getStatementRequest1 = getStatementRequest1;
             getStatementResponse retVal = ((ABSWebService)(this)).getStatement(inValue);
@@ -291,7 +292,7 @@ namespace ABS_CardBalance {
             return base.Channel.getStatementAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ABS_CardBalance.getStatementResponse> getStatementAsync(ABS_CardBalance.StatementRequest getStatementRequest1) {
+        public System.Threading.Tasks.Task<ABS.getStatementResponse> getStatementAsync(ABS.StatementRequest getStatementRequest1) {
             getStatementRequest inValue = new getStatementRequest();
             inValue.getStatementRequest1 = getStatementRequest1;
             return ((ABSWebService)(this)).getStatementAsync(inValue);
@@ -302,7 +303,7 @@ namespace ABS_CardBalance {
             return base.Channel.getAccountInfo(request);
         }
         
-        public ABS_CardBalance.AccountInfoResponse getAccountInfo(ABS_CardBalance.AccountInfoRequest getAccountInfoRequest1) {
+        public ABS.AccountInfoResponse getAccountInfo(ABS.AccountInfoRequest getAccountInfoRequest1) {
             getAccountInfoRequest inValue = new getAccountInfoRequest();
             inValue.getAccountInfoRequest1 = getAccountInfoRequest1;
             getAccountInfoResponse retVal = ((ABSWebService)(this)).getAccountInfo(inValue);
@@ -314,7 +315,7 @@ namespace ABS_CardBalance {
             return base.Channel.getAccountInfoAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ABS_CardBalance.getAccountInfoResponse> getAccountInfoAsync(ABS_CardBalance.AccountInfoRequest getAccountInfoRequest1) {
+        public System.Threading.Tasks.Task<ABS.getAccountInfoResponse> getAccountInfoAsync(ABS.AccountInfoRequest getAccountInfoRequest1) {
             getAccountInfoRequest inValue = new getAccountInfoRequest();
             inValue.getAccountInfoRequest1 = getAccountInfoRequest1;
             return ((ABSWebService)(this)).getAccountInfoAsync(inValue);
@@ -325,7 +326,7 @@ namespace ABS_CardBalance {
             return base.Channel.getDocumentInfo(request);
         }
         
-        public ABS_CardBalance.DocumentInfoResponse getDocumentInfo(ABS_CardBalance.DocumentInfoRequest getDocumentInfoRequest1) {
+        public ABS.DocumentInfoResponse getDocumentInfo(ABS.DocumentInfoRequest getDocumentInfoRequest1) {
             getDocumentInfoRequest inValue = new getDocumentInfoRequest();
             inValue.getDocumentInfoRequest1 = getDocumentInfoRequest1;
             getDocumentInfoResponse retVal = ((ABSWebService)(this)).getDocumentInfo(inValue);
@@ -337,7 +338,7 @@ namespace ABS_CardBalance {
             return base.Channel.getDocumentInfoAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ABS_CardBalance.getDocumentInfoResponse> getDocumentInfoAsync(ABS_CardBalance.DocumentInfoRequest getDocumentInfoRequest1) {
+        public System.Threading.Tasks.Task<ABS.getDocumentInfoResponse> getDocumentInfoAsync(ABS.DocumentInfoRequest getDocumentInfoRequest1) {
             getDocumentInfoRequest inValue = new getDocumentInfoRequest();
             inValue.getDocumentInfoRequest1 = getDocumentInfoRequest1;
             return ((ABSWebService)(this)).getDocumentInfoAsync(inValue);
@@ -348,7 +349,7 @@ namespace ABS_CardBalance {
             return base.Channel.getParticipantInfo(request);
         }
         
-        public ABS_CardBalance.ParticipantInfoResponse getParticipantInfo(ABS_CardBalance.ParticipantInfoRequest getParticipantInfoRequest1) {
+        public ABS.ParticipantInfoResponse getParticipantInfo(ABS.ParticipantInfoRequest getParticipantInfoRequest1) {
             getParticipantInfoRequest inValue = new getParticipantInfoRequest();
             inValue.getParticipantInfoRequest1 = getParticipantInfoRequest1;
             getParticipantInfoResponse retVal = ((ABSWebService)(this)).getParticipantInfo(inValue);
@@ -360,7 +361,7 @@ namespace ABS_CardBalance {
             return base.Channel.getParticipantInfoAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ABS_CardBalance.getParticipantInfoResponse> getParticipantInfoAsync(ABS_CardBalance.ParticipantInfoRequest getParticipantInfoRequest1) {
+        public System.Threading.Tasks.Task<ABS.getParticipantInfoResponse> getParticipantInfoAsync(ABS.ParticipantInfoRequest getParticipantInfoRequest1) {
             getParticipantInfoRequest inValue = new getParticipantInfoRequest();
             inValue.getParticipantInfoRequest1 = getParticipantInfoRequest1;
             return ((ABSWebService)(this)).getParticipantInfoAsync(inValue);
@@ -371,7 +372,7 @@ namespace ABS_CardBalance {
             return base.Channel.doChangeParticipant(request);
         }
         
-        public ABS_CardBalance.ChangeParticipantResponse doChangeParticipant(ABS_CardBalance.ChangeParticipantRequest doChangeParticipantRequest1) {
+        public ABS.ChangeParticipantResponse doChangeParticipant(ABS.ChangeParticipantRequest doChangeParticipantRequest1) {
             doChangeParticipantRequest inValue = new doChangeParticipantRequest();
             inValue.doChangeParticipantRequest1 = doChangeParticipantRequest1;
             doChangeParticipantResponse retVal = ((ABSWebService)(this)).doChangeParticipant(inValue);
@@ -383,7 +384,7 @@ namespace ABS_CardBalance {
             return base.Channel.doChangeParticipantAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ABS_CardBalance.doChangeParticipantResponse> doChangeParticipantAsync(ABS_CardBalance.ChangeParticipantRequest doChangeParticipantRequest1) {
+        public System.Threading.Tasks.Task<ABS.doChangeParticipantResponse> doChangeParticipantAsync(ABS.ChangeParticipantRequest doChangeParticipantRequest1) {
             doChangeParticipantRequest inValue = new doChangeParticipantRequest();
             inValue.doChangeParticipantRequest1 = doChangeParticipantRequest1;
             return ((ABSWebService)(this)).doChangeParticipantAsync(inValue);
@@ -394,7 +395,7 @@ namespace ABS_CardBalance {
             return base.Channel.doIssuePoints(request);
         }
         
-        public ABS_CardBalance.IssuePointsResponse doIssuePoints(ABS_CardBalance.IssuePointsRequest doIssuePointsRequest1) {
+        public ABS.IssuePointsResponse doIssuePoints(ABS.IssuePointsRequest doIssuePointsRequest1) {
             doIssuePointsRequest inValue = new doIssuePointsRequest();
             inValue.doIssuePointsRequest1 = doIssuePointsRequest1;
             doIssuePointsResponse retVal = ((ABSWebService)(this)).doIssuePoints(inValue);
@@ -406,7 +407,7 @@ namespace ABS_CardBalance {
             return base.Channel.doIssuePointsAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ABS_CardBalance.doIssuePointsResponse> doIssuePointsAsync(ABS_CardBalance.IssuePointsRequest doIssuePointsRequest1) {
+        public System.Threading.Tasks.Task<ABS.doIssuePointsResponse> doIssuePointsAsync(ABS.IssuePointsRequest doIssuePointsRequest1) {
             doIssuePointsRequest inValue = new doIssuePointsRequest();
             inValue.doIssuePointsRequest1 = doIssuePointsRequest1;
             return ((ABSWebService)(this)).doIssuePointsAsync(inValue);
@@ -417,7 +418,7 @@ namespace ABS_CardBalance {
             return base.Channel.doReversePoints(request);
         }
         
-        public ABS_CardBalance.ReversePointsResponse doReversePoints(ABS_CardBalance.ReversePointsRequest doReversePointsRequest1) {
+        public ABS.ReversePointsResponse doReversePoints(ABS.ReversePointsRequest doReversePointsRequest1) {
             doReversePointsRequest inValue = new doReversePointsRequest();
             inValue.doReversePointsRequest1 = doReversePointsRequest1;
             doReversePointsResponse retVal = ((ABSWebService)(this)).doReversePoints(inValue);
@@ -429,7 +430,7 @@ namespace ABS_CardBalance {
             return base.Channel.doReversePointsAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ABS_CardBalance.doReversePointsResponse> doReversePointsAsync(ABS_CardBalance.ReversePointsRequest doReversePointsRequest1) {
+        public System.Threading.Tasks.Task<ABS.doReversePointsResponse> doReversePointsAsync(ABS.ReversePointsRequest doReversePointsRequest1) {
             doReversePointsRequest inValue = new doReversePointsRequest();
             inValue.doReversePointsRequest1 = doReversePointsRequest1;
             return ((ABSWebService)(this)).doReversePointsAsync(inValue);
@@ -440,7 +441,7 @@ namespace ABS_CardBalance {
             return base.Channel.doIssueAccountConfirmation(request);
         }
         
-        public ABS_CardBalance.IssueAccountConfirmationResponse doIssueAccountConfirmation(ABS_CardBalance.IssueAccountConfirmationRequest doIssueAccountConfirmationRequest1) {
+        public ABS.IssueAccountConfirmationResponse doIssueAccountConfirmation(ABS.IssueAccountConfirmationRequest doIssueAccountConfirmationRequest1) {
             doIssueAccountConfirmationRequest inValue = new doIssueAccountConfirmationRequest();
             inValue.doIssueAccountConfirmationRequest1 = doIssueAccountConfirmationRequest1;
             doIssueAccountConfirmationResponse retVal = ((ABSWebService)(this)).doIssueAccountConfirmation(inValue);
@@ -452,7 +453,7 @@ namespace ABS_CardBalance {
             return base.Channel.doIssueAccountConfirmationAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ABS_CardBalance.doIssueAccountConfirmationResponse> doIssueAccountConfirmationAsync(ABS_CardBalance.IssueAccountConfirmationRequest doIssueAccountConfirmationRequest1) {
+        public System.Threading.Tasks.Task<ABS.doIssueAccountConfirmationResponse> doIssueAccountConfirmationAsync(ABS.IssueAccountConfirmationRequest doIssueAccountConfirmationRequest1) {
             doIssueAccountConfirmationRequest inValue = new doIssueAccountConfirmationRequest();
             inValue.doIssueAccountConfirmationRequest1 = doIssueAccountConfirmationRequest1;
             return ((ABSWebService)(this)).doIssueAccountConfirmationAsync(inValue);
@@ -463,7 +464,7 @@ namespace ABS_CardBalance {
             return base.Channel.doIssueAccounts(request);
         }
         
-        public ABS_CardBalance.IssueAccountsResponse doIssueAccounts(ABS_CardBalance.IssueAccountsRequest doIssueAccountsRequest1) {
+        public ABS.IssueAccountsResponse doIssueAccounts(ABS.IssueAccountsRequest doIssueAccountsRequest1) {
             doIssueAccountsRequest inValue = new doIssueAccountsRequest();
             inValue.doIssueAccountsRequest1 = doIssueAccountsRequest1;
             doIssueAccountsResponse retVal = ((ABSWebService)(this)).doIssueAccounts(inValue);
@@ -475,7 +476,7 @@ namespace ABS_CardBalance {
             return base.Channel.doIssueAccountsAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ABS_CardBalance.doIssueAccountsResponse> doIssueAccountsAsync(ABS_CardBalance.IssueAccountsRequest doIssueAccountsRequest1) {
+        public System.Threading.Tasks.Task<ABS.doIssueAccountsResponse> doIssueAccountsAsync(ABS.IssueAccountsRequest doIssueAccountsRequest1) {
             doIssueAccountsRequest inValue = new doIssueAccountsRequest();
             inValue.doIssueAccountsRequest1 = doIssueAccountsRequest1;
             return ((ABSWebService)(this)).doIssueAccountsAsync(inValue);
@@ -486,7 +487,7 @@ namespace ABS_CardBalance {
             return base.Channel.doReverseAccount(request);
         }
         
-        public ABS_CardBalance.ReverseAccountResponse doReverseAccount(ABS_CardBalance.ReverseAccountRequest doReverseAccountRequest1) {
+        public ABS.ReverseAccountResponse doReverseAccount(ABS.ReverseAccountRequest doReverseAccountRequest1) {
             doReverseAccountRequest inValue = new doReverseAccountRequest();
             inValue.doReverseAccountRequest1 = doReverseAccountRequest1;
             doReverseAccountResponse retVal = ((ABSWebService)(this)).doReverseAccount(inValue);
@@ -498,7 +499,7 @@ namespace ABS_CardBalance {
             return base.Channel.doReverseAccountAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ABS_CardBalance.doReverseAccountResponse> doReverseAccountAsync(ABS_CardBalance.ReverseAccountRequest doReverseAccountRequest1) {
+        public System.Threading.Tasks.Task<ABS.doReverseAccountResponse> doReverseAccountAsync(ABS.ReverseAccountRequest doReverseAccountRequest1) {
             doReverseAccountRequest inValue = new doReverseAccountRequest();
             inValue.doReverseAccountRequest1 = doReverseAccountRequest1;
             return ((ABSWebService)(this)).doReverseAccountAsync(inValue);
