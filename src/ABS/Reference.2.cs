@@ -5,7 +5,25 @@ namespace ABS {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class ABSWebServiceClient : System.ServiceModel.ClientBase<IABSWebService>, IABSWebService {
         
-        public ABSWebServiceClient() {
+        public ABSWebServiceClient() : 
+                base(DefaultBinding(), DefaultEndpointAddress()) {
+        }
+        
+        /// <summary>
+        /// .NET's WCF client reads no configuration file: the endpoint is the address in ABS_WEBSERVICE_URL,
+        /// over SOAP 1.1 with transport security when that address is https.
+        /// </summary>
+        internal static System.ServiceModel.EndpointAddress DefaultEndpointAddress() {
+            string url = Environment.GetEnvironmentVariable("ABS_WEBSERVICE_URL");
+            if (string.IsNullOrWhiteSpace(url)) {
+                throw new InvalidOperationException("ABS_WEBSERVICE_URL is not set: it must name the ABS web service endpoint.");
+            }
+            return new System.ServiceModel.EndpointAddress(url);
+        }
+        
+        internal static System.ServiceModel.BasicHttpBinding DefaultBinding() {
+            bool https = DefaultEndpointAddress().Uri.Scheme == Uri.UriSchemeHttps;
+            return new System.ServiceModel.BasicHttpBinding(https ? System.ServiceModel.BasicHttpSecurityMode.Transport : System.ServiceModel.BasicHttpSecurityMode.None);
         }
         
         public ABSWebServiceClient(string endpointConfigurationName) : 

@@ -8,7 +8,8 @@ namespace ABS_CardBalance {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class ABSWebServiceClient : System.ServiceModel.ClientBase<ABSWebService>, ABSWebService {
-        public ABSWebServiceClient() {
+        public ABSWebServiceClient() : 
+                base(ABS.ABSWebServiceClient.DefaultBinding(), ABS.ABSWebServiceClient.DefaultEndpointAddress()) {
         }
         public ABSWebServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
