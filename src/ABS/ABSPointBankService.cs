@@ -2708,8 +2708,7 @@ namespace ABS
                         if (absIssuePointsResponse.issuePointsSuccess)
                         {
                             issuePointsResponse.pointIssuanceDetails.clientTransactionDetails = new ClientTransactionDetails();
-                            // ABS's clientNumber is copied into projectNumber.
-                            issuePointsResponse.pointIssuanceDetails.clientTransactionDetails.projectNumber = absIssuePointsResponse.clientNumber;
+                            issuePointsResponse.pointIssuanceDetails.clientTransactionDetails.projectNumber = absIssuePointsResponse.projectNumber;
                             issuePointsResponse.pointIssuanceDetails.clientTransactionDetails.subProjectNumber = absIssuePointsResponse.subprojectNumber;
                             issuePointsResponse.pointIssuanceDetails.clientTransactionDetails.clientTransactionID = absIssuePointsResponse.externalReferenceNumber;
                             issuePointsResponse.pointIssuanceDetails.pointAmount = absIssuePointsResponse.pointIssuanceAmount;
@@ -2764,7 +2763,7 @@ namespace ABS
                             // pointReversalDetails exists only when the request carried reversal
                             // details.
                             reversePointsResponse.pointReversalDetails.clientTransactionDetails = new ClientTransactionDetails();
-                            reversePointsResponse.pointReversalDetails.clientTransactionDetails.projectNumber = absReversePointsResponse.clientNumber;
+                            reversePointsResponse.pointReversalDetails.clientTransactionDetails.projectNumber = absReversePointsResponse.projectNumber;
                             reversePointsResponse.pointReversalDetails.clientTransactionDetails.subProjectNumber = absReversePointsResponse.subprojectNumber;
                             reversePointsResponse.pointReversalDetails.clientTransactionDetails.clientTransactionID = absReversePointsResponse.externalReferenceNumber;
                             reversePointsResponse.pointReversalDetails.pointAmount = absReversePointsResponse.pointReversalAmount.ToString();
