@@ -154,7 +154,6 @@ namespace Obvifen.MMS.Entities.Participant
 
     public class ParticipantConfigurationVerboseSearchResult
     {
-        public ServiceStatus status { get; set; }
     }
 
     public class ParticipantConfigurationSearchResult
@@ -271,7 +270,6 @@ namespace Obvifen.MMS.Entities.PointsBank
 
     public class CancelPointsSearchOptions
     {
-        public ParticipantIdentity participantIdentity { get; set; }
     }
 
     public class CancelPointsSearchResult
@@ -476,8 +474,6 @@ namespace Mars.Shared
     {
         GET,
         POST,
-        PUT,
-        DELETE,
     }
 
     public enum TransactionTypes
@@ -486,7 +482,6 @@ namespace Mars.Shared
         AccountBalance,
         DocumentPointBalance,
         PointRedemption,
-        PointReturn,
         PointHold,
     }
 }
