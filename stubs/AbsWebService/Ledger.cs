@@ -196,6 +196,7 @@ namespace AbsWebService
             var response = new RedeemPointsResponse { accountNumber = request.accountRequest.accountNumber, merchantReferenceNumber = request.merchantReferenceNumber, externalMerchantNumber = request.externalMerchantNumber };
             var failure = new RedeemPointsFailure();
             long points = 0;
+            ValidationErrorType[] invalid;
             string key = "redeem|" + request.accountRequest.accountNumber + "|" + request.merchantReferenceNumber;
             if (account == null) { failure.accountNumberError = true; response.errorCode = 1; failure.failureMessage = "Account not found"; }
             else if (string.IsNullOrEmpty(request.merchantReferenceNumber)) { failure.merchantReferenceNumberError = true; response.errorCode = 2; failure.failureMessage = "A merchant reference number is required"; }
@@ -206,7 +207,7 @@ namespace AbsWebService
                 failure.preexistingTransactionError = true; failure.preexistingTransactionNumber = entry.Number; failure.preexistingRelatedTransactionReferenceCode = entry.ReferenceCode;
                 response.errorCode = 5; failure.failureMessage = "This merchant reference was redeemed before";
             }
-            else if (CheckAmount(request.pointRedemptionAmount, "pointRedemptionAmount", out points) != null) { response.errorCode = 6; failure.failureMessage = "pointRedemptionAmount must be a whole number of points above zero"; }
+            else if ((invalid = CheckAmount(request.pointRedemptionAmount, "pointRedemptionAmount", out points)) != null) { response.errorCode = 6; failure.failureMessage = invalid[0].errorTypeMessage; }
             else if (account.Canceled || account.RedemptionStatus == "S" || !account.Activated) { response.errorCode = 7; failure.failureMessage = "The account does not allow redemptions"; }
             else if (points > account.Available) { failure.insufficientPointsError = true; response.errorCode = 4; failure.failureMessage = "Not enough points"; }
             else
@@ -235,6 +236,7 @@ namespace AbsWebService
             string key = "return|" + request.accountRequest.accountNumber + "|" + request.merchantReferenceNumber;
             Entry redemption = account?.Transactions.FirstOrDefault(t => t.Kind == "Redemption" && t.ReferenceCode == request.relatedTransactionReferenceCode);
             long points = 0;
+            ValidationErrorType[] invalid;
             if (account == null) { failure.accountNumberError = true; failure.failureMessage = "Account not found"; }
             else if (string.IsNullOrEmpty(request.merchantReferenceNumber)) { failure.merchantReferenceNumberError = true; failure.failureMessage = "A merchant reference number is required"; }
             else if (!Merchants.Contains(request.externalMerchantNumber)) { failure.externalMerchantNumberError = true; failure.failureMessage = "Merchant not known"; }
@@ -245,7 +247,7 @@ namespace AbsWebService
                 failure.failureMessage = "This merchant reference was returned before";
             }
             else if (redemption == null) { failure.relatedTransactionReferenceCodeError = true; failure.failureMessage = "No redemption has that reference code"; }
-            else if (CheckAmount(request.pointReturnAmount, "pointReturnAmount", out points) != null) { failure.failureMessage = "pointReturnAmount must be a whole number of points above zero"; }
+            else if ((invalid = CheckAmount(request.pointReturnAmount, "pointReturnAmount", out points)) != null) failure.failureMessage = invalid[0].errorTypeMessage;
             else if (points > -redemption.Amount - account.Transactions.Where(t => t.Kind == "Return" && t.RelatedReferenceCode == redemption.ReferenceCode).Sum(t => t.Amount))
             {
                 failure.insufficientReturnablePointsError = true; failure.failureMessage = "Fewer points are returnable";
@@ -348,6 +350,7 @@ namespace AbsWebService
             var failure = new HoldPointsFailure();
             string key = "hold|" + request.externalReferenceNumber;
             long points = 0;
+            ValidationErrorType[] invalid;
             if (account == null) { failure.accountNumberError = true; failure.failureMessage = "Account not found"; }
             else if (string.IsNullOrEmpty(request.externalReferenceNumber)) { failure.externalReferenceNumberError = true; failure.failureMessage = "An external reference number is required"; }
             else if (!Merchants.Contains(request.externalMerchantNumber)) { failure.externalMerchantNumberError = true; failure.failureMessage = "Merchant not known"; }
@@ -357,7 +360,7 @@ namespace AbsWebService
                 failure.preexistingTransactionError = true; failure.preexistingTransactionNumber = entry.Number; failure.preexistingRelatedTransactionReferenceCode = entry.ReferenceCode;
                 failure.failureMessage = "This reference was held before";
             }
-            else if (CheckAmount(request.pointHoldAmount, "pointHoldAmount", out points) != null) failure.failureMessage = "pointHoldAmount must be a whole number of points above zero";
+            else if ((invalid = CheckAmount(request.pointHoldAmount, "pointHoldAmount", out points)) != null) failure.failureMessage = invalid[0].errorTypeMessage;
             else if (points > account.Available) { failure.insufficientPointsError = true; failure.failureMessage = "Not enough points"; }
             else
             {
