@@ -119,6 +119,7 @@ namespace AbsHost
 
             var info = bank.AccountInfo(Call(new ParticipantIdentity { accountIdentifier = account }));
             Show("AccountInfo", info.status, info.participant == null ? "" : info.participant.participantConfigurations.accountName + ", " + info.participant.contactInformation.contactInformation.contactName.firstName + " " + info.participant.contactInformation.contactInformation.contactName.lastName + ", " + info.participant.contactInformation.contactInformation.addresses[0].city
+                + ", " + string.Join(" ", info.participant.contactInformation.contactInformation.contactNumbers.Where(n => n.phoneNumber != null).Select(n => n.phoneType + "=" + n.phoneNumber))
                 + ", " + string.Join(" ", info.participant.participantIdentity.accountParms.Select(p => p.parmName + "=" + p.parmValue)) + ", " + string.Join(" ", info.participant.participantConfigurations.participantMiscConfigurations.Where(c => c.parameterName == "EmbossLine" || c.parameterName == "accountBalanceField").Select(c => c.parameterName + "=" + c.parameterValue)));
 
             ShowBalance(bank, "PointBalance card", new ParticipantIdentity { bankIdentifier = "Intelispend", accountIdentifier = "CARD5001", accountParms = Parms("SubClient", "C100", "Product", "P9") });

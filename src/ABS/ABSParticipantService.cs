@@ -814,6 +814,7 @@ namespace ABS
             }
             finally
             {
+                ABS_ClientHelper.CloseOrAbort(absServiceClient);
                 absServiceClient = null;
             }
             return absResponse;

@@ -1515,9 +1515,9 @@ namespace ABS
                     case "ServerException":
                         // Exact string comparison against two messages that mean the card could
                         // not be found or valued; these become participant errors. Any other
-                        // server text, or any change in ABS wording, falls through to
-                        // SUBSYTEM_EXCEPTION. publicMessage must be non-null here.
-                        if (publicMessage.Equals("Invalid Quote ID or PID, Card not found.") || publicMessage.Equals("We are unable to obtain a balance for this card"))
+                        // server text, a missing one, or any change in ABS wording, falls
+                        // through to SUBSYTEM_EXCEPTION.
+                        if (publicMessage == "Invalid Quote ID or PID, Card not found." || publicMessage == "We are unable to obtain a balance for this card")
                         {
                             status = PopulateStatus(ErrorFields.PARTICIPANT_ERROR, null, true, publicMessage);
                         }
@@ -2437,11 +2437,11 @@ namespace ABS
                             accountInfoSResults = getParticipantInfo(absAccountInfoResponse, appData, iEvent);
 
                             // For program "1FS", the raw account info fields are exposed as
-                            // name/value pairs in participantMiscConfigurations. This requires the
-                            // participant lookup to have succeeded, because participant and
-                            // participantConfigurations are read without checks.
+                            // name/value pairs in participantMiscConfigurations. They are added
+                            // only when the participant lookup succeeded; otherwise its status is
+                            // returned as it is.
                             var programIdentifier = appData.ProgramIdentifier;
-                            if (programIdentifier == "1FS")
+                            if (programIdentifier == "1FS" && accountInfoSResults.participant != null)
                             {
 
 
@@ -2580,7 +2580,7 @@ namespace ABS
                             accountInfoSResults.participant.contactInformation = new IndividualInformation();
                             accountInfoSResults.participant.contactInformation.contactInformation = new ParticipantDemographics();
                             accountInfoSResults.participant.contactInformation.contactInformation.contactName = new ContactName();
-                            accountInfoSResults.participant.contactInformation.contactInformation.contactNumbers = new Collection<ContactNumber>();
+                            accountInfoSResults.participant.contactInformation.contactInformation.contactNumbers = new Collection<ContactNumber> { new ContactNumber { phoneType = PhoneType.Business }, new ContactNumber { phoneType = PhoneType.Home }, new ContactNumber { phoneType = PhoneType.Fax } };
                             accountInfoSResults.participant.contactInformation.contactInformation.addresses = new Collection<Address>();
                             Address address = new Address();
                             accountInfoSResults.participant.participantConfigurations = new ParticipantConfigurations();
@@ -2626,17 +2626,17 @@ namespace ABS
                             {
                                 foreach (ContactNumber phoneNumber in accountInfoSResults.participant.contactInformation.contactInformation.contactNumbers)
                                 {
-                                    if (phoneNumber.phoneType.ToString() == "OfficePhone")
+                                    if (phoneNumber.phoneType.Equals(PhoneType.Business))
                                     {
                                         phoneNumber.phoneNumber = absParticipantInfoResponse.participantAccount.demographics.businessPhone;
                                     }
 
-                                    if (phoneNumber.phoneType.ToString() == "HomePhone")
+                                    if (phoneNumber.phoneType.Equals(PhoneType.Home))
                                     {
                                         phoneNumber.phoneNumber = absParticipantInfoResponse.participantAccount.demographics.homePhone;
                                     }
 
-                                    if (phoneNumber.phoneType.ToString() == "FaxPhone")
+                                    if (phoneNumber.phoneType.Equals(PhoneType.Fax))
                                     {
                                         phoneNumber.phoneNumber = absParticipantInfoResponse.participantAccount.demographics.faxPhone;
                                     }
@@ -2995,7 +2995,9 @@ namespace ABS
             }
             finally
             {
-                // Clears the reference only; the client is not closed or disposed here.
+                // Closes the client, or aborts it, so its connection is released before the
+                // reference is cleared.
+                ABS_ClientHelper.CloseOrAbort(absWebServicesClient);
                 absWebServicesClient = null;
             }
             return absPointBalanceResponse;
@@ -3070,6 +3072,7 @@ namespace ABS
             }
             finally
             {
+                ABS_ClientHelper.CloseOrAbort(absWebServicesClient);
                 absWebServicesClient = null;
             }
             return absCardProductPointBalanceResponse;
@@ -3143,6 +3146,7 @@ namespace ABS
             }
             finally
             {
+                ABS_ClientHelper.CloseOrAbort(absWebServicesClient);
                 absWebServicesClient = null;
             }
             return absReturnPointsResponse;
@@ -3216,6 +3220,7 @@ namespace ABS
             }
             finally
             {
+                ABS_ClientHelper.CloseOrAbort(absWebServicesClient);
                 absWebServicesClient = null;
             }
             return absAccountInfoResponse;
@@ -3290,6 +3295,7 @@ namespace ABS
             }
             finally
             {
+                ABS_ClientHelper.CloseOrAbort(absWebServicesClient);
                 absWebServicesClient = null;
             }
             return absRedeemPointsResponse;
@@ -3364,6 +3370,7 @@ namespace ABS
             }
             finally
             {
+                ABS_ClientHelper.CloseOrAbort(absWebServicesClient);
                 absWebServicesClient = null;
             }
             return absParticipantInfoResponse;
@@ -3438,6 +3445,7 @@ namespace ABS
             }
             finally
             {
+                ABS_ClientHelper.CloseOrAbort(absWebServicesClient);
                 absWebServicesClient = null;
             }
             return absIssuePointsResponse;
@@ -3510,6 +3518,7 @@ namespace ABS
             }
             finally
             {
+                ABS_ClientHelper.CloseOrAbort(absWebServicesClient);
                 absWebServicesClient = null;
             }
             return absReversePointsResponse;
@@ -3582,6 +3591,7 @@ namespace ABS
             }
             finally
             {
+                ABS_ClientHelper.CloseOrAbort(absWebServicesClient);
                 absWebServicesClient = null;
             }
             return absStatementResponse;
@@ -3654,6 +3664,7 @@ namespace ABS
             }
             finally
             {
+                ABS_ClientHelper.CloseOrAbort(absWebServicesClient);
                 absWebServicesClient = null;
             }
             return absHoldPointsResponse;

@@ -711,7 +711,7 @@ namespace ABS
         /// <returns>IssueAccountsResponse.</returns>
         private IssueAccountsResponse InitializeABSForIssueCodeBatch(IssueAccountsRequest absRequest, out ServiceStatus serviceCallStatus)
         {
-            ABSWebServiceClient absWebServiceClient;
+            ABSWebServiceClient absWebServiceClient = null;
             IssueAccountsResponse absResponse = null;
 
             try
@@ -773,6 +773,7 @@ namespace ABS
             }
             finally
             {
+                ABS_ClientHelper.CloseOrAbort(absWebServiceClient);
                 absWebServiceClient = null;
             }
 
@@ -1484,7 +1485,7 @@ namespace ABS
         /// <returns>ReverseAccountResponse.</returns>
         private ReverseAccountResponse InitializeABSForReverseAccount(ReverseAccountRequest absRequest, out ServiceStatus serviceCallStatus)
         {
-            ABSWebServiceClient absWebServiceClient;
+            ABSWebServiceClient absWebServiceClient = null;
             ReverseAccountResponse absResponse = null;
 
             try
@@ -1544,6 +1545,7 @@ namespace ABS
             }
             finally
             {
+                ABS_ClientHelper.CloseOrAbort(absWebServiceClient);
                 absWebServiceClient = null;
             }
 
@@ -1579,7 +1581,7 @@ namespace ABS
         /// <returns>ABS activate code</returns>
         private IssueAccountConfirmationResponse InitializeABSForActivateCode(IssueAccountConfirmationRequest absRequest, out ServiceStatus serviceCallStatus)
         {
-            ABSWebServiceClient absWebServiceClient;
+            ABSWebServiceClient absWebServiceClient = null;
             IssueAccountConfirmationResponse absResponse = null;
 
             try
@@ -1638,6 +1640,7 @@ namespace ABS
             }
             finally
             {
+                ABS_ClientHelper.CloseOrAbort(absWebServiceClient);
                 absWebServiceClient = null;
             }
 

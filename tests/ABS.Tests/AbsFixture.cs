@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using AbsWebService;
 using MarsFramework.Entities;
@@ -53,6 +54,13 @@ namespace ABS.Tests
         {
             lock (Ledger)
                 return Ledger.Accounts.Single(a => a.AccountNumber == accountNumber).Available;
+        }
+
+        /// <summary>Connections from a client to the stand-in that are still open.</summary>
+        public int OpenClientConnections()
+        {
+            int port = new Uri(Url).Port;
+            return IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections().Count(c => c.RemoteEndPoint.Port == port && c.State == TcpState.Established);
         }
 
         public static Collection<AccountParm> Parms(params string[] nameValues) =>

@@ -49,6 +49,7 @@ namespace ABS.Tests
             Assert.Equal("Austin", account.Demographics.statementAddress.city);
             Assert.Equal("5550199", account.Demographics.homePhone);
             Assert.Equal("secret", account.Demographics.password);
+            Assert.Equal(0, abs.OpenClientConnections());
         }
 
         [Fact]

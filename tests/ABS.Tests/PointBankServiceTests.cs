@@ -211,6 +211,7 @@ namespace ABS.Tests
             Assert.Equal("Doe", contact.contactName.lastName);
             Assert.Equal("Ms", contact.contactName.title);
             Assert.Equal("jane.doe@example.com", contact.emailAddress);
+            Assert.Equal("Home=5550100", contact.contactNumbers.Where(n => n.phoneNumber != null).Select(n => n.phoneType + "=" + n.phoneNumber).Single());
             Assert.Equal("Springfield", contact.addresses.Single().city);
             Assert.Equal("Jane Doe Rewards", participant.participantConfigurations.accountName);
             Assert.True(participant.participantConfigurations.issuanceStatus);
@@ -239,6 +240,11 @@ namespace ABS.Tests
             Assert.Equal("S10", fields["superClientNumberField"]);
             Assert.Equal(identity.accountIdentifier, fields["accountNumberField"]);
             Assert.True(fields.ContainsKey("EmbossLine"));
+
+            lock (abs.Ledger)
+                abs.Ledger.Accounts.Single(a => a.AccountNumber == identity.accountIdentifier).ParticipantNumber = null;
+            var noParticipant = service.AccountInfo(Call(new ParticipantIdentity { accountIdentifier = identity.accountIdentifier }, "1FS"));
+            Assert.Equal("PARTICIPANT_ERROR", noParticipant.status.StatusMessage);
         }
 
         [Fact]
