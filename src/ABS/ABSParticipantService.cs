@@ -651,7 +651,7 @@ namespace ABS
                     // int.TryParse is used here while GetStatusCodeFromErrorMessage uses
                     // long.TryParse; a code outside the int range would give 0 here but a real
                     // value there, and status comparisons would then fail.
-                    status.StatusCode = int.TryParse(statusMessageParams[0], out statusCode) ? (long)statusCode : 0;
+                    status.StatusCode = int.TryParse(statusMessageParams[0], out statusCode) ? statusCode : 0;
                     if (populateDetailedMessage)
                     {
                         // Reading index 1 and index 2 assumes at least three '|'-separated parts;

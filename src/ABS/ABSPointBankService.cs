@@ -839,7 +839,7 @@ namespace ABS
                 if (errmessage.Length > 0)
                 {
                     // A non-numeric first segment gives StatusCode 0, not an exception.
-                    status.StatusCode = int.TryParse(errmessage[0], out statuscode) ? (long)statuscode : 0;
+                    status.StatusCode = int.TryParse(errmessage[0], out statuscode) ? statuscode : 0;
 
                     // When false, DetailedMessage stays empty, and callers such as the
                     // UNKNOWN_ERROR paths add their own text afterwards.
